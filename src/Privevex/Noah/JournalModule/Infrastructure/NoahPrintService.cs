@@ -1,0 +1,26 @@
+using Privevex.Noah.InternalComponents;
+using Privevex.Noah.JournalModule.Business;
+using Privevex.Noah.JournalModule.Infrastructure;
+using System.Linq;
+using System.Windows;
+
+namespace Privevex.Noah.JournalModule.Infrastructure
+{
+    /// <summary>
+    /// I contain methods that are added to Noah's waitlist
+    /// </summary>
+    public class NoahPrintService
+    {
+        /// <summary>
+        /// I get the actual property value from the NoahPatientModel
+        /// </summary>
+        /// <param name="pn"></param>
+        /// <param name="patient"></param>
+        /// <returns></returns>
+        public static string GetPatientPropertyValueFromPatientObjectMemberName(PatientMemberName pn, NoahPatientModel patient)
+        {
+            return null;
+        }
+
+    }
+}

@@ -1,0 +1,60 @@
+using System.Collections.ObjectModel;
+using System.Collections.Specialized;
+using System.ComponentModel;
+
+
+
+namespace Privevex.Noah.JournalModule.Infrastructure
+{
+    /// <summary>
+    /// This class represents a dynamic data collection which
+    /// provides notifications (through PropertyChanged events)
+    /// when items get added, removed, or when the whole
+    /// list is refreshed.
+    /// </summary>
+    /// <typeparam name="T">The type of objects to include in the collection.</typeparam>
+    public sealed class ViewableCollection<T> : ObservableCollection<T>
+        where T : INotifyPropertyChanged
+    {
+        #region Constructor
+
+        /// <summary>
+        /// Initializes a new instance of the ViewableCollection class.
+        /// </summary>
+        public ViewableCollection()
+            : base()
+        {
+        }
+
+        #endregion // Constructor
+
+        #region Properties
+
+        /// <summary>
+        /// I recalculate the position for all objects. Сalled when adding items to a collection.
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        void ViewableCollection_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// This event handler is hooked up to  event handlers
+        /// when items are added or removed. It recalculates the positions 
+        /// for the current items.
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        void item_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            // This will get called when the property of an object changes.
+            // This is useful to hook into if you want to do auto sorting when you add child in to a collection.
+        }
+        #endregion // Event Handlers
+
+        #region Data
+
+        #endregion // Data
+    }
+}
