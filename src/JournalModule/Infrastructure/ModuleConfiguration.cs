@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Windows;
+using System.Xml.Serialization;
 
 namespace JournalModule.Infrastructure
 {
@@ -9,6 +11,11 @@ namespace JournalModule.Infrastructure
     /// </summary>
     public class ModuleConfiguration
     {
+        /// <summary>
+        /// The version that ToByteArray writes and CheckDimensions upgrades to.
+        /// </summary>
+        private const int CurrentVersion = 1;
+
         /// <summary>
         /// A null position, size or font means no value has been stored, which is different from a
         /// stored zero.
@@ -84,7 +91,12 @@ namespace JournalModule.Infrastructure
         /// <returns></returns>
         public byte[] ToByteArray()
         {
-            return null;
+            Version = CurrentVersion;
+            using (MemoryStream stream = new MemoryStream())
+            {
+                new XmlSerializer(typeof(ModuleConfiguration)).Serialize(stream, this);
+                return stream.ToArray();
+            }
         }
 
         /// <summary>
@@ -94,7 +106,12 @@ namespace JournalModule.Infrastructure
         /// <returns></returns>
         public static ModuleConfiguration FromByteArray(byte[] ba)
         {
-            return null;
+            using (MemoryStream stream = new MemoryStream(ba))
+            {
+                ModuleConfiguration configuration = (ModuleConfiguration)new XmlSerializer(typeof(ModuleConfiguration)).Deserialize(stream);
+                configuration.CheckDimensions();
+                return configuration;
+            }
         }
 
         /// <summary>
@@ -103,6 +120,18 @@ namespace JournalModule.Infrastructure
         /// </summary>
         private void CheckDimensions()
         {
+            if (Version == null)
+            {
+                if (Height <= 0)
+                {
+                    Height = null;
+                }
+                if (Width <= 0)
+                {
+                    Width = null;
+                }
+                Version = CurrentVersion;
+            }
         }
     }
 }

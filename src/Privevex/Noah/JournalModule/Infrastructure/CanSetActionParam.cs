@@ -45,6 +45,7 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// </summary>
         public void MarkIsDirtyAsHandled()
         {
+            this.IsDirtyIsHandled = true;
         }
 
 

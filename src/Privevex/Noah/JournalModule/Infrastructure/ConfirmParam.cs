@@ -49,9 +49,12 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// </summary>
         public void MarkAsHandled()
         {
+            this.Handled = this.Confirmed = true;
         }
         public void Fail()
         {
+            this.Handled = true;
+            this.Confirmed = false;
         }
 
     }
@@ -74,6 +77,7 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         public ConfirmParam(T value)
             : base()
         {
+            this._value = value;
         }
 
         /// <summary>
@@ -84,6 +88,10 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// <param name="value"></param>
         public void Compare(T value)
         {
+            if (Equals(value, this._value))
+            {
+                this.MarkAsHandled();
+            }
         }
     }
 }

@@ -1,5 +1,4 @@
 using Microsoft.Practices.Prism.Commands;
-using Microsoft.Practices.Prism.Regions;
 
 namespace Privevex.Noah.JournalModule.Infrastructure
 {

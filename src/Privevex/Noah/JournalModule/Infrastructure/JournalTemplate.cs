@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace Privevex.Noah.JournalModule.Infrastructure
@@ -73,6 +74,8 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// </summary>
         public JournalTemplate()
         {
+            Id = Guid.NewGuid();
+            LastModified = DateTime.Now;
         }
 
         /// <summary>
@@ -81,7 +84,7 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// <returns></returns>
         public JournalTemplate Clone()
         {
-            return null;
+            return FromBlob(ToBlob());
         }
 
         /// <summary>
@@ -90,7 +93,11 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// <returns></returns>
         public byte[] ToBlob()
         {
-           return null;
+            using (MemoryStream stream = new MemoryStream())
+            {
+                new BinaryFormatter().Serialize(stream, this);
+                return stream.ToArray();
+            }
         }
 
         /// <summary>
@@ -100,7 +107,10 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// <returns></returns>
         public static JournalTemplate FromBlob(byte[] blob)
         {
-            return null;
+            using (MemoryStream stream = new MemoryStream(blob))
+            {
+                return (JournalTemplate)new BinaryFormatter().Deserialize(stream);
+            }
         }
     }
 }

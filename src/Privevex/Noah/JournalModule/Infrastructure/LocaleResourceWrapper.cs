@@ -1,5 +1,7 @@
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Resources;
 
 namespace Privevex.Noah.JournalModule.Infrastructure
 {
@@ -33,7 +35,8 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// <returns></returns>
         public static string GetResource(string strResource, int languageId)
         {
-            return null;
+            ResourceManager resourceManager = new ResourceManager(_assembly.GetName().Name + ".Properties.Resources", _assembly);
+            return resourceManager.GetString(strResource, CultureInfo.GetCultureInfo(languageId));
         }
     }
 }

@@ -19,7 +19,8 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// <returns></returns>
         public static string GetPatientPropertyValueFromPatientObjectMemberName(PatientMemberName pn, NoahPatientModel patient)
         {
-            return null;
+            object value = typeof(NoahPatientModel).GetProperty(pn.ToString()).GetValue(patient);
+            return string.Format("{0:d}", value);
         }
 
     }

@@ -27,6 +27,7 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         public static void Register<TInterface, TImplemention>()
             where TImplemention : TInterface
         {
+            Register<TInterface, TImplemention>(false);
         }
         /// <summary>
         /// I register the view to be added to a given region. Every
@@ -37,6 +38,7 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         public static void RegisterSingleton<TInterface, TImplemention>()
             where TImplemention : TInterface
         {
+            Register<TInterface, TImplemention>(true);
         }
 
         /// <summary>
@@ -48,6 +50,11 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         {
             // A type that was never registered resolves to default(TInterface), which is null for
             // interfaces and reference types.
+            ViewInfo viewInfo;
+            if (views.TryGetValue(typeof(TInterface), out viewInfo))
+            {
+                return (TInterface)viewInfo.ViewImplementation;
+            }
             return default(TInterface);
         }
 
@@ -61,6 +68,7 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         private static void Register<TInterface, TImplemention>(bool isSingleton)
             where TImplemention : TInterface
         {
+            views[typeof(TInterface)] = new ViewInfo(typeof(TImplemention), isSingleton);
         }
 
         /// <summary>
@@ -90,6 +98,8 @@ namespace Privevex.Noah.JournalModule.Infrastructure
             /// <param name="isSingleton"></param>
             public ViewInfo(Type viewImplementationType, bool isSingleton)
             {
+                this.viewImplementationType = viewImplementationType;
+                this.isSingleton = isSingleton;
             }
 
             /// <summary>
@@ -99,7 +109,18 @@ namespace Privevex.Noah.JournalModule.Infrastructure
             {
                 // The registry is keyed by interface type, so each interface maps to one view
                 // registration at a time.
-                get { return default(object); }
+                get
+                {
+                    if (!isSingleton)
+                    {
+                        return CreateInstance(viewImplementationType);
+                    }
+                    if (viewImplementation == null)
+                    {
+                        viewImplementation = CreateInstance(viewImplementationType);
+                    }
+                    return viewImplementation;
+                }
             }
 
             /// <summary>
@@ -110,7 +131,7 @@ namespace Privevex.Noah.JournalModule.Infrastructure
             private static object CreateInstance(Type type)
             {
                 // View instances are built here from a stored Type when they are first needed.
-                return default(object);
+                return Activator.CreateInstance(type);
             }
         }
     }

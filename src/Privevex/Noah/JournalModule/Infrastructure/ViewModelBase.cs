@@ -92,6 +92,10 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// <param name="eventAggregator">The event aggregator.</param>
         public ViewModelBase(IEventAggregator eventAggregator = null)
         {
+            if (eventAggregator != null)
+            {
+                eventAggregator.GetEvent<DoChangeLanguage>().Subscribe(DoChangeLanguage);
+            }
         }
 
         /// <summary>
@@ -99,7 +103,10 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// </summary>
         /// <param name="view">The view</param>
         public ViewModelBase(IView view, IEventAggregator eventAggregator)
+            : this(eventAggregator)
         {
+            View = view;
+            view.DataContext = this;
         }
 
         /// <summary>
@@ -111,6 +118,8 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// <param name="obj"></param>
         private void DoChangeLanguage(DoParam<int> obj)
         {
+            LanguageID = obj.Value;
+            OnPropertyChanged("LanguageID");
         }
 
     }

@@ -24,6 +24,7 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         public ViewableCollection()
             : base()
         {
+            CollectionChanged += ViewableCollection_CollectionChanged;
         }
 
         #endregion // Constructor
@@ -37,6 +38,20 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// <param name="e"></param>
         void ViewableCollection_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
+            if (e.NewItems != null)
+            {
+                foreach (T item in e.NewItems)
+                {
+                    item.PropertyChanged += item_PropertyChanged;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (T item in e.OldItems)
+                {
+                    item.PropertyChanged -= item_PropertyChanged;
+                }
+            }
         }
 
         /// <summary>

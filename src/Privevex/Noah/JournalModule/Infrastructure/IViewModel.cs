@@ -1,0 +1,9 @@
+namespace Privevex.Noah.JournalModule.Infrastructure
+{
+    /// <summary>
+    /// I mark a view model.
+    /// </summary>
+    public interface IViewModel
+    {
+    }
+}
