@@ -1,5 +1,4 @@
 using Privevex.Noah.JournalModule.Business;
-using Privevex.Noah.JournalModule.Infrastructure;
 
 namespace Privevex.Noah.JournalModule.Infrastructure
 {

@@ -1,6 +1,5 @@
 using Microsoft.Practices.Prism.Events;
 using System;
-using System.Windows;
 namespace Privevex.Noah.JournalModule.Infrastructure
 {
 	/// <summary>

@@ -1,5 +1,3 @@
-using Privevex.Noah.JournalModule.Infrastructure;
-
 namespace Privevex.Noah.JournalModule.Infrastructure
 {
     /// <summary>

@@ -1,6 +1,3 @@
-using Privevex.Noah.InternalComponents;
-using System.Linq;
-
 namespace Privevex.Noah.JournalModule.Infrastructure
 { 
     /// <summary>

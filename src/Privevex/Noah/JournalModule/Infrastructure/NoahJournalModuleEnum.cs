@@ -1,5 +1,3 @@
-using Privevex.Noah.JournalModule.Business;
-
 namespace Privevex.Noah.JournalModule.Infrastructure
 {
     /// <summary>

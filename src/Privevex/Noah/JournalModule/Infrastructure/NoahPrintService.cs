@@ -1,8 +1,4 @@
 using Privevex.Noah.InternalComponents;
-using Privevex.Noah.JournalModule.Business;
-using Privevex.Noah.JournalModule.Infrastructure;
-using System.Linq;
-using System.Windows;
 
 namespace Privevex.Noah.JournalModule.Infrastructure
 {

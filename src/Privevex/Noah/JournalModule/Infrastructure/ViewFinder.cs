@@ -1,4 +1,3 @@
-using Privevex.Noah.JournalModule.Infrastructure;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using Privevex.Noah.JournalModule.Infrastructure;
 using Microsoft.Practices.Prism.Events;
 using System;
 using System.ComponentModel;
