@@ -22,22 +22,22 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// view registered creates a new view instance.
         /// </summary>
         /// <typeparam name="TInterface">The region interface.</typeparam>
-        /// <typeparam name="TImplemention">The view interface implementing the interface.</typeparam>
-        public static void Register<TInterface, TImplemention>()
-            where TImplemention : TInterface
+        /// <typeparam name="TImplementation">The view interface implementing the interface.</typeparam>
+        public static void Register<TInterface, TImplementation>()
+            where TImplementation : TInterface
         {
-            Register<TInterface, TImplemention>(false);
+            Register<TInterface, TImplementation>(false);
         }
         /// <summary>
         /// I register the view to be added to a given region. Every
         /// view registered creates a new view instance.
         /// </summary>
         /// <typeparam name="TInterface">The region interface.</typeparam>
-        /// <typeparam name="TImplemention">The view interface implementing the interface.</typeparam>
-        public static void RegisterSingleton<TInterface, TImplemention>()
-            where TImplemention : TInterface
+        /// <typeparam name="TImplementation">The view interface implementing the interface.</typeparam>
+        public static void RegisterSingleton<TInterface, TImplementation>()
+            where TImplementation : TInterface
         {
-            Register<TInterface, TImplemention>(true);
+            Register<TInterface, TImplementation>(true);
         }
 
         /// <summary>
@@ -62,12 +62,12 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// code twice, I had to factor it out.
         /// </summary>
         /// <typeparam name="TInterface"></typeparam>
-        /// <typeparam name="TImplemention"></typeparam>
+        /// <typeparam name="TImplementation"></typeparam>
         /// <param name="isSingleton"></param>
-        private static void Register<TInterface, TImplemention>(bool isSingleton)
-            where TImplemention : TInterface
+        private static void Register<TInterface, TImplementation>(bool isSingleton)
+            where TImplementation : TInterface
         {
-            views[typeof(TInterface)] = new ViewInfo(typeof(TImplemention), isSingleton);
+            views[typeof(TInterface)] = new ViewInfo(typeof(TImplementation), isSingleton);
         }
 
         /// <summary>
