@@ -1,5 +1,4 @@
 using Microsoft.Practices.Prism.Events;
-using System;
 using System.ComponentModel;
 
 namespace Privevex.Noah.JournalModule.Infrastructure
@@ -24,25 +23,25 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// <summary>
         /// Событие INotifyPropertyChanged, описания свойства (получения события) выделено в отдельный метод.
         /// </summary>
-        private PropertyChangedEventHandler PropertyChangedEvent;
+        private PropertyChangedEventHandler _propertyChanged;
 
         /// <summary>
         /// Field backing the LanguageId
         /// </summary>
-        private int _LanguageID = 0;
+        private int _languageID = 0;
         /// <summary>
-        /// Combine and Remove each build a new delegate. Removing a handler that was never added
+        /// Adding and removing each build a new delegate. Removing a handler that was never added
         /// leaves the list unchanged, and removing the last one sets it back to null.
         /// </summary>
         public event PropertyChangedEventHandler PropertyChanged
         {
             add
             {
-                PropertyChangedEvent = (PropertyChangedEventHandler)Delegate.Combine(PropertyChangedEvent, value);
+                _propertyChanged += value;
             }
             remove
             {
-                PropertyChangedEvent = (PropertyChangedEventHandler)Delegate.Remove(PropertyChangedEvent, value);
+                _propertyChanged -= value;
             }
         }
         /// <summary>
@@ -55,7 +54,7 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         {
             // The ?. operator reads the field once and skips the call when it is null, so raising
             // the event with no subscribers does nothing.
-            PropertyChangedEvent?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+            _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
         /// <summary>
         /// Текщее View, отображаемое
@@ -70,8 +69,8 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         public int LanguageID
         {
             // LanguageID starts at 0 until a caller sets it.
-            get { return _LanguageID; }
-            set { _LanguageID = value; }
+            get { return _languageID; }
+            set { _languageID = value; }
         }
 
         /// <summary>
@@ -114,10 +113,10 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// because the ViewModelBase has no idea what data you're
         /// using, especially if you have multiple sets of data.
         /// </summary>
-        /// <param name="obj"></param>
-        private void DoChangeLanguage(DoParam<int> obj)
+        /// <param name="param"></param>
+        private void DoChangeLanguage(DoParam<int> param)
         {
-            LanguageID = obj.Value;
+            LanguageID = param.Value;
             OnPropertyChanged("LanguageID");
         }
 
