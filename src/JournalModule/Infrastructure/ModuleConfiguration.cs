@@ -101,11 +101,11 @@ namespace JournalModule.Infrastructure
         /// <summary>
         /// I parse a binary array
         /// </summary>
-        /// <param name="ba"></param>
+        /// <param name="byteArray"></param>
         /// <returns></returns>
-        public static ModuleConfiguration FromByteArray(byte[] ba)
+        public static ModuleConfiguration FromByteArray(byte[] byteArray)
         {
-            using (MemoryStream stream = new MemoryStream(ba))
+            using (MemoryStream stream = new MemoryStream(byteArray))
             {
                 ModuleConfiguration configuration = (ModuleConfiguration)new XmlSerializer(typeof(ModuleConfiguration)).Deserialize(stream);
                 configuration.CheckDimensions();

@@ -10,12 +10,12 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         /// <summary>
         /// I get the actual property value from the NoahPatientModel
         /// </summary>
-        /// <param name="pn"></param>
+        /// <param name="memberName"></param>
         /// <param name="patient"></param>
         /// <returns></returns>
-        public static string GetPatientPropertyValueFromPatientObjectMemberName(PatientMemberName pn, NoahPatientModel patient)
+        public static string GetPatientPropertyValueFromPatientObjectMemberName(PatientMemberName memberName, NoahPatientModel patient)
         {
-            object value = typeof(NoahPatientModel).GetProperty(pn.ToString()).GetValue(patient);
+            object value = typeof(NoahPatientModel).GetProperty(memberName.ToString()).GetValue(patient);
             return string.Format("{0:d}", value);
         }
 
