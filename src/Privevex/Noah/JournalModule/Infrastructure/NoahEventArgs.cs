@@ -34,11 +34,7 @@ namespace Privevex.Noah.JournalModule.Infrastructure
 
         public object GetSender()
         {
-            // This returns the stored sender as it is, and returns null only when the constructor
-            // was given null.
-            if (_sender != null)
-                return _sender;
-            return null;
+            return _sender;
         }
 
     }
