@@ -29,10 +29,10 @@ namespace Privevex.Noah.JournalModule.Infrastructure
 
         #endregion // Constructor
 
-        #region Properties
+        #region Event Handlers
 
         /// <summary>
-        /// I recalculate the position for all objects. Сalled when adding items to a collection.
+        /// I hook the PropertyChanged of each added item and unhook each removed one.
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -55,9 +55,8 @@ namespace Privevex.Noah.JournalModule.Infrastructure
         }
 
         /// <summary>
-        /// This event handler is hooked up to  event handlers
-        /// when items are added or removed. It recalculates the positions 
-        /// for the current items.
+        /// This event handler is hooked up to each item's PropertyChanged
+        /// while the item is in the collection.
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
