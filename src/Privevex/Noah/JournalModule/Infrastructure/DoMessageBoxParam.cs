@@ -8,7 +8,7 @@ namespace Privevex.Noah.JournalModule.Infrastructure
     public class DoMessageBoxParam : DoParam
     {
         /// <summary>
-        /// A typed value used to request some data from a given object implementing IDoRequest.
+        /// I hold the answer the user gave to the message box.
         /// </summary>
         public MessageBoxResult MessageBoxResult;
     }

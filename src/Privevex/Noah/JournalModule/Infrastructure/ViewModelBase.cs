@@ -75,7 +75,7 @@ namespace Privevex.Noah.JournalModule.Infrastructure
 
         /// <summary>
         /// I allow myself to get the view manually. This really isn't a good thing
-        /// to do, but I found no other way to policeman events from inside a view model.
+        /// to do, but I found no other way to police events from inside a view model.
         /// You can always avoid calling this optional if you:
         /// 
         /// 1. Assume the user has the latest/greatest JournalModule, and
